@@ -12,8 +12,8 @@ public static class FBInvite
 	public static void AppInvite ()
 	{
 		Uri appLinkUrl = new Uri ("http://studio.example/gamedev/sweetcandybomb/android/sharing/invite.php");
-		Uri getPreviewImageUrl = new Uri ("http://studio.example/gamedev/sweetcandybomb/android/sharing/share.png");
-		FB.Mobile.AppInvite(appLinkUrl, getPreviewImageUrl, AppInviteCallback);
+		Uri previewImageUrl = new Uri ("http://studio.example/gamedev/sweetcandybomb/android/sharing/share.png");
+		FB.Mobile.AppInvite(appLinkUrl, previewImageUrl, AppInviteCallback);
 	}
 
 	static void AppInviteCallback (IAppInviteResult result)
