@@ -7,7 +7,6 @@ public static class FBShare
 
     public static void ShareBrag()
     {
-        string HomePath = ServerURL + "sharing/share.php";
         int myStar = 0;
         // When no object named Board is in the scene, the brag reports zero stars.
         if (GameObject.Find("Board"))
@@ -15,7 +14,7 @@ public static class FBShare
         // Requires LevelLoader.instance to be set.
         int level = LevelLoader.instance.level;
         FB.ShareLink(
-            new System.Uri(HomePath),
+            new System.Uri(ServerURL + "sharing/share.php"),
             "Sweet candy bomb matching game. Checkout my score!",
             "I am on a roll! I earned " + myStar + " stars when completing level " + level + " in Sweet candy bomb Match 3! Play for free and see how you measure up!",
             null,
